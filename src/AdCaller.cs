@@ -123,7 +123,7 @@ public class AdCaller : MonoBehaviour
    /// </summary>
    IEnumerator ShowAdWhenReady()
     {
-        while (!Advertisement.isReady())
+        while (!Advertisement.IsReady())
             yield return null;
         Advertisement.Show();
     }
