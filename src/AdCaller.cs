@@ -16,6 +16,7 @@ public class AdCaller : MonoBehaviour
     /// scene 0 loads again.
     /// </summary>
     public static bool is_banner_Active = false;
+    bool waitingForAd;
   
     // Use this for initialization
     void Start()
@@ -94,13 +95,13 @@ public class AdCaller : MonoBehaviour
             HZVideoAd.show("default");
 
         }
-        Chartboost.showInterstitial(CBLocation.HomeScreen);
+        else Chartboost.showInterstitial(CBLocation.HomeScreen);
     }
     public void HeyzapInt() { HZInterstitialAd.show("default"); }
     public void AdmobInt() {
         if (interstitial.IsLoaded())
         {
-            PlayerPrefs.SetInt("ShowAd",1);
+            PlayerPrefs.SetInt("GameOverAd",1);
         }
         else { 
             HZInterstitialAd.show("default");
@@ -123,8 +124,11 @@ public class AdCaller : MonoBehaviour
    /// </summary>
    IEnumerator ShowAdWhenReady()
     {
+        if (waitingForAd) yield break;
+        waitingForAd = true;
         while (!Advertisement.IsReady())
             yield return null;
+        waitingForAd = false;
         Advertisement.Show();
     }
 }

@@ -44,8 +44,8 @@ public class AdCallerTests
     [Fact]
     public void FlagsAndButtonsShowTheirAds()
     {
-        Assert.Equal("Unity Ads video\nthis is adscript\nHeyzap interstitial\nHeyzap interstitial\nHeyzap interstitial\n"
-            + "Heyzap video\nChartboost interstitial at HomeScreen\nChartboost interstitial at HomeScreen\n"
+        Assert.Equal("Unity Ads video\nthis is adscript\nHeyzap interstitial\nHeyzap interstitial\nAdMob interstitial\n"
+            + "Heyzap video\nChartboost interstitial at HomeScreen\n"
             + "Chartboost interstitial at Default\nUnity Ads video\n",
             Run("Pause\nShowAd\nHeyzapInt\nAdmobInt\nHeyzapVdo\nHeyzapVdo\nChartboostAd\nUintyAd\n"));
     }
