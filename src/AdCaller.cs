@@ -8,9 +8,6 @@ public class AdCaller : MonoBehaviour
 {
 
     InterstitialAd interstitial;
-    public AdCaller()
-    {
-    }
     /// <summary>
     /// Static, so the flag survives scene reloads and the banner is created only once, even when
     /// scene 0 loads again.
