@@ -37,9 +37,9 @@ public class AdCaller : MonoBehaviour
                 is_banner_Active = true;
             }
         }
-        ShowInt();
+        LoadInt();
     }
-    void ShowInt()
+    void LoadInt()
     {
         // Initialize an InterstitialAd.
         interstitial = new InterstitialAd("YOUR_ADMOB_INTERSTITIAL_UNIT_ID");
@@ -67,7 +67,7 @@ public class AdCaller : MonoBehaviour
                 interstitial.Show();
                 // A new interstitial is created and loaded straight after showing, so the next
                 // game over has one ready.
-                ShowInt();
+                LoadInt();
             }
             else
             {
